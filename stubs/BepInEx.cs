@@ -1,4 +1,4 @@
-// Stand-in for BepInEx: the plugin attributes, base class, config entries and logger.
+// Stand-in for BepInEx: plugin attributes, base class, config and logger.
 using BepInEx.Configuration;
 using BepInEx.Logging;
 using UnityEngine;

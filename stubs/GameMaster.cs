@@ -1,4 +1,4 @@
-// Stand-in for the game's GameMaster: its own turbo mode sets the time scale to 2 on, 1 off.
+// Stand-in for the game: its own turbo mode sets the time scale to 2 on, 1 off.
 using UnityEngine;
 
 namespace LBoL.Presentation

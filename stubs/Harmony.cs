@@ -1,4 +1,4 @@
-// Stand-in for HarmonyX's Harmony.UnpatchSelf(), which the Lib.Harmony package lacks.
+// Adds HarmonyX's Harmony.UnpatchSelf(), which Lib.Harmony lacks.
 namespace HarmonyLib
 {
     public static class HarmonyExtensions

@@ -1,11 +1,11 @@
-// Stand-in for Unity: objects, components, their Awake and OnDestroy messages, the time scale.
+// Stand-in for Unity: objects, components, Awake and OnDestroy, time scale.
 using System.Reflection;
 
 namespace UnityEngine
 {
     public enum HideFlags
     {
-        HideAndDontSave = 61
+        HideAndDontSave
     }
 
     public class Object
