@@ -8,7 +8,7 @@ using UnityEngine;
 
 namespace FasterLBoL
 {
-    [BepInPlugin("garlatia.fasterlbol", "Faster LBoL", "1.0.3")]
+    [BepInPlugin(PInfo.GUID, PInfo.Name, PInfo.version)]
     [BepInProcess("LBoL.exe")]
     public class BepinexPlugin : BaseUnityPlugin
     {
